@@ -623,6 +623,9 @@ namespace WebService {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void modifyOrderServiceCompletedEventHandler(object sender, modifyOrderServiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class modifyOrderServiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -642,6 +645,9 @@ namespace WebService {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void preAlertOrderServiceCompletedEventHandler(object sender, preAlertOrderServiceCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class preAlertOrderServiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -660,6 +666,9 @@ namespace WebService {
         }
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void removeOrderServiceCompletedEventHandler(object sender, removeOrderServiceCompletedEventArgs e);
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

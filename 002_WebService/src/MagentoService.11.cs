@@ -12,12 +12,12 @@ namespace WebService {
         /// <summary>
         /// The argument carries the outcome of the call. Results, Error, Cancelled and UserState
         /// are copied over unchanged, so a failed or cancelled call still reaches this branch. When
-        /// ee is null, nothing is raised and the outcome is dropped.
+        /// shoppingCartProductMoveToCustomerQuoteCompleted is null, nothing is raised and the outcome is dropped.
         /// </summary>
         private void OnshoppingCartProductMoveToCustomerQuoteOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.shoppingCartProductMoveToCustomerQuoteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new shoppingCartProductMoveToCustomerQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartProductMoveToCustomerQuoteCompleted(this, new shoppingCartProductMoveToCustomerQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -87,13 +87,13 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When ef is null, nothing is raised and the outcome is dropped. Error and Cancelled pass
+        /// When shoppingCartCustomerSetCompleted is null, nothing is raised and the outcome is dropped. Error and Cancelled pass
         /// through, so the handler must check them before it uses the result.
         /// </summary>
         private void OnshoppingCartCustomerSetOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.shoppingCartCustomerSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new shoppingCartCustomerSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCustomerSetCompleted(this, new shoppingCartCustomerSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,12 +148,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When eg is null, nothing is raised.
+        /// When shoppingCartCustomerAddressesCompleted is null, nothing is raised.
         /// </summary>
         private void OnshoppingCartCustomerAddressesOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.shoppingCartCustomerAddressesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new shoppingCartCustomerAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCustomerAddressesCompleted(this, new shoppingCartCustomerAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,12 +208,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When eh is null, nothing is raised.
+        /// When shoppingCartShippingMethodCompleted is null, nothing is raised.
         /// </summary>
         private void OnshoppingCartShippingMethodOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.shoppingCartShippingMethodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new shoppingCartShippingMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartShippingMethodCompleted(this, new shoppingCartShippingMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,12 +267,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When ei is null, nothing is raised.
+        /// When shoppingCartShippingListCompleted is null, nothing is raised.
         /// </summary>
         private void OnshoppingCartShippingListOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.shoppingCartShippingListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new shoppingCartShippingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartShippingListCompleted(this, new shoppingCartShippingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,12 +327,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When ej is null, nothing is raised.
+        /// When shoppingCartPaymentMethodCompleted is null, nothing is raised.
         /// </summary>
         private void OnshoppingCartPaymentMethodOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.shoppingCartPaymentMethodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new shoppingCartPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartPaymentMethodCompleted(this, new shoppingCartPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,12 +385,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When ek is null, nothing is raised.
+        /// When shoppingCartPaymentListCompleted is null, nothing is raised.
         /// </summary>
         private void OnshoppingCartPaymentListOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.shoppingCartPaymentListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new shoppingCartPaymentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartPaymentListCompleted(this, new shoppingCartPaymentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,12 +444,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When el is null, nothing is raised.
+        /// When shoppingCartCouponAddCompleted is null, nothing is raised.
         /// </summary>
         private void OnshoppingCartCouponAddOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.shoppingCartCouponAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new shoppingCartCouponAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCouponAddCompleted(this, new shoppingCartCouponAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,12 +500,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When em is null, nothing is raised.
+        /// When shoppingCartCouponRemoveCompleted is null, nothing is raised.
         /// </summary>
         private void OnshoppingCartCouponRemoveOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.shoppingCartCouponRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new shoppingCartCouponRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCouponRemoveCompleted(this, new shoppingCartCouponRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,12 +557,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When en is null, nothing is raised.
+        /// When catalogProductTagListCompleted is null, nothing is raised.
         /// </summary>
         private void OncatalogProductTagListOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.catalogProductTagListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new catalogProductTagListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTagListCompleted(this, new catalogProductTagListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -614,12 +614,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// When eo is null, nothing is raised.
+        /// When catalogProductTagInfoCompleted is null, nothing is raised.
         /// </summary>
         private void OncatalogProductTagInfoOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.catalogProductTagInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new catalogProductTagInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTagInfoCompleted(this, new catalogProductTagInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -666,6 +666,13 @@ namespace WebService {
             this.InvokeAsync("catalogProductTagAdd", new object[] {
                         sessionId,
                         data}, this.catalogProductTagAddOperationCompleted, userState);
+        }
+        
+        private void OncatalogProductTagAddOperationCompleted(object arg) {
+            if ((this.catalogProductTagAddCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.catalogProductTagAddCompleted(this, new catalogProductTagAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -31,15 +31,15 @@ namespace WebService {
         }
         
         private void OncatalogCategoryCurrentStoreOperationCompleted(object arg) {
-            // When x is null, the finished call raises nothing. Its result, error or cancellation
+            // When catalogCategoryCurrentStoreCompleted is null, the finished call raises nothing. Its result, error or cancellation
             // is then not reported anywhere.
-            if ((this.x != null)) {
+            if ((this.catalogCategoryCurrentStoreCompleted != null)) {
                 // arg is the InvokeCompletedEventArgs that InvokeAsync hands to the callback
                 // registered above, so this cast matches what that path passes in.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on unchanged. A handler has to check them before
                 // it relies on Results.
-                this.x(this, new catalogCategoryCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryCurrentStoreCompleted(this, new catalogCategoryCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -103,10 +103,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryTreeOperationCompleted(object arg) {
-            // With y null the result is dropped, as with the other completion handlers.
-            if ((this.y != null)) {
+            // With catalogCategoryTreeCompleted null the result is dropped, as with the other completion handlers.
+            if ((this.catalogCategoryTreeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new catalogCategoryTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryTreeCompleted(this, new catalogCategoryTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -163,10 +163,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryLevelOperationCompleted(object arg) {
-            // With z null the finished call goes unreported.
-            if ((this.z != null)) {
+            // With catalogCategoryLevelCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryLevelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new catalogCategoryLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryLevelCompleted(this, new catalogCategoryLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -217,10 +217,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryInfoOperationCompleted(object arg) {
-            // With aa null the finished call goes unreported.
-            if ((this.aa != null)) {
+            // With catalogCategoryInfoCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new catalogCategoryInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryInfoCompleted(this, new catalogCategoryInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -273,10 +273,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryCreateOperationCompleted(object arg) {
-            // With ab null the finished call goes unreported.
-            if ((this.ab != null)) {
+            // With catalogCategoryCreateCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new catalogCategoryCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryCreateCompleted(this, new catalogCategoryCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -328,10 +328,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryUpdateOperationCompleted(object arg) {
-            // With ac null the finished call goes unreported.
-            if ((this.ac != null)) {
+            // With catalogCategoryUpdateCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new catalogCategoryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryUpdateCompleted(this, new catalogCategoryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -383,10 +383,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryMoveOperationCompleted(object arg) {
-            // With ad null the finished call goes unreported.
-            if ((this.ad != null)) {
+            // With catalogCategoryMoveCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryMoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new catalogCategoryMoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryMoveCompleted(this, new catalogCategoryMoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -429,10 +429,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryDeleteOperationCompleted(object arg) {
-            // With ae null the finished call goes unreported.
-            if ((this.ae != null)) {
+            // With catalogCategoryDeleteCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new catalogCategoryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryDeleteCompleted(this, new catalogCategoryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -477,10 +477,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryAssignedProductsOperationCompleted(object arg) {
-            // With af null the finished call goes unreported.
-            if ((this.af != null)) {
+            // With catalogCategoryAssignedProductsCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryAssignedProductsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new catalogCategoryAssignedProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryAssignedProductsCompleted(this, new catalogCategoryAssignedProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -535,10 +535,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryAssignProductOperationCompleted(object arg) {
-            // With ag null the finished call goes unreported.
-            if ((this.ag != null)) {
+            // With catalogCategoryAssignProductCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryAssignProductCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new catalogCategoryAssignProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryAssignProductCompleted(this, new catalogCategoryAssignProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,10 +592,10 @@ namespace WebService {
         }
         
         private void OncatalogCategoryUpdateProductOperationCompleted(object arg) {
-            // With ah null the finished call goes unreported.
-            if ((this.ah != null)) {
+            // With catalogCategoryUpdateProductCompleted null the finished call goes unreported.
+            if ((this.catalogCategoryUpdateProductCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new catalogCategoryUpdateProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryUpdateProductCompleted(this, new catalogCategoryUpdateProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

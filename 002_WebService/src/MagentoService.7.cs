@@ -28,13 +28,13 @@ namespace WebService {
         /// captured when the call started. In a UI app that means the UI thread.
         /// </summary>
         private void OncatalogProductCustomOptionValueInfoOperationCompleted(object arg) {
-            // If cm is null the completion is dropped, so the result, any Error and the Cancelled
+            // If catalogProductCustomOptionValueInfoCompleted is null the completion is dropped, so the result, any Error and the Cancelled
             // flag for this call go nowhere.
-            if ((this.cm != null)) {
+            if ((this.catalogProductCustomOptionValueInfoCompleted != null)) {
                 // The cast holds because InvokeAsync always posts an InvokeCompletedEventArgs to
                 // this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new catalogProductCustomOptionValueInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueInfoCompleted(this, new catalogProductCustomOptionValueInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,12 +97,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cn is null nothing is raised and the outcome of the call is lost.
+        /// If catalogProductCustomOptionValueListCompleted is null nothing is raised and the outcome of the call is lost.
         /// </summary>
         private void OncatalogProductCustomOptionValueListOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.catalogProductCustomOptionValueListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new catalogProductCustomOptionValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueListCompleted(this, new catalogProductCustomOptionValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,12 +159,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If co is null nothing is raised, so the bool result and any Error are discarded.
+        /// If catalogProductCustomOptionValueAddCompleted is null nothing is raised, so the bool result and any Error are discarded.
         /// </summary>
         private void OncatalogProductCustomOptionValueAddOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.catalogProductCustomOptionValueAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new catalogProductCustomOptionValueAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueAddCompleted(this, new catalogProductCustomOptionValueAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,12 +222,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cp is null the outcome is discarded.
+        /// If catalogProductCustomOptionValueUpdateCompleted is null the outcome is discarded.
         /// </summary>
         private void OncatalogProductCustomOptionValueUpdateOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.catalogProductCustomOptionValueUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new catalogProductCustomOptionValueUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueUpdateCompleted(this, new catalogProductCustomOptionValueUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,12 +280,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cq is null the outcome is discarded.
+        /// If catalogProductCustomOptionValueRemoveCompleted is null the outcome is discarded.
         /// </summary>
         private void OncatalogProductCustomOptionValueRemoveOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.catalogProductCustomOptionValueRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new catalogProductCustomOptionValueRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueRemoveCompleted(this, new catalogProductCustomOptionValueRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,12 +339,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cr is null the list and any Error are discarded.
+        /// If salesOrderListCompleted is null the list and any Error are discarded.
         /// </summary>
         private void OnsalesOrderListOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.salesOrderListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new salesOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderListCompleted(this, new salesOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,12 +394,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cs is null the order and any Error are discarded.
+        /// If salesOrderInfoCompleted is null the order and any Error are discarded.
         /// </summary>
         private void OnsalesOrderInfoOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.salesOrderInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new salesOrderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInfoCompleted(this, new salesOrderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,12 +462,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If ct is null the outcome is discarded.
+        /// If salesOrderAddCommentCompleted is null the outcome is discarded.
         /// </summary>
         private void OnsalesOrderAddCommentOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.salesOrderAddCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new salesOrderAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderAddCommentCompleted(this, new salesOrderAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,12 +517,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cu is null the outcome is discarded.
+        /// If salesOrderHoldCompleted is null the outcome is discarded.
         /// </summary>
         private void OnsalesOrderHoldOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.salesOrderHoldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new salesOrderHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderHoldCompleted(this, new salesOrderHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,12 +572,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cv is null the outcome is discarded.
+        /// If salesOrderUnholdCompleted is null the outcome is discarded.
         /// </summary>
         private void OnsalesOrderUnholdOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.salesOrderUnholdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new salesOrderUnholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderUnholdCompleted(this, new salesOrderUnholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -627,12 +627,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cw is null the outcome is discarded.
+        /// If salesOrderCancelCompleted is null the outcome is discarded.
         /// </summary>
         private void OnsalesOrderCancelOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.salesOrderCancelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new salesOrderCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCancelCompleted(this, new salesOrderCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -682,12 +682,12 @@ namespace WebService {
         }
         
         /// <summary>
-        /// If cx is null the list and any Error are discarded.
+        /// If salesOrderShipmentListCompleted is null the list and any Error are discarded.
         /// </summary>
         private void OnsalesOrderShipmentListOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.salesOrderShipmentListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new salesOrderShipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentListCompleted(this, new salesOrderShipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

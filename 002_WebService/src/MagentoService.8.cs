@@ -60,11 +60,11 @@ namespace WebService {
         /// without notice.
         /// </summary>
         private void OnsalesOrderShipmentInfoOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.salesOrderShipmentInfoCompleted != null)) {
                 // The framework always passes InvokeCompletedEventArgs to this callback, so the
                 // cast holds. Results may be null when Error is set or the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new salesOrderShipmentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentInfoCompleted(this, new salesOrderShipmentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,11 +134,11 @@ namespace WebService {
         /// Nothing is raised unless a delegate is stored in the field checked here.
         /// </summary>
         private void OnsalesOrderShipmentCreateOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.salesOrderShipmentCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is passed unchanged. The event-args type reads the shipment id
                 // from it only when there is no error.
-                this.cz(this, new salesOrderShipmentCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentCreateCompleted(this, new salesOrderShipmentCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,9 +202,9 @@ namespace WebService {
         /// When the field checked here is null, the outcome of the comment call is discarded.
         /// </summary>
         private void OnsalesOrderShipmentAddCommentOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.salesOrderShipmentAddCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new salesOrderShipmentAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentAddCommentCompleted(this, new salesOrderShipmentAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace WebService {
         /// The result is lost when the field checked here is null.
         /// </summary>
         private void OnsalesOrderShipmentAddTrackOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.salesOrderShipmentAddTrackCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new salesOrderShipmentAddTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentAddTrackCompleted(this, new salesOrderShipmentAddTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace WebService {
         /// When the field checked here is null, the outcome is discarded.
         /// </summary>
         private void OnsalesOrderShipmentSendInfoOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.salesOrderShipmentSendInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new salesOrderShipmentSendInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentSendInfoCompleted(this, new salesOrderShipmentSendInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace WebService {
         /// When the field checked here is null, the outcome is discarded.
         /// </summary>
         private void OnsalesOrderShipmentRemoveTrackOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.salesOrderShipmentRemoveTrackCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new salesOrderShipmentRemoveTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentRemoveTrackCompleted(this, new salesOrderShipmentRemoveTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace WebService {
         /// When the field checked here is null, the carrier list is discarded.
         /// </summary>
         private void OnsalesOrderShipmentGetCarriersOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.salesOrderShipmentGetCarriersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new salesOrderShipmentGetCarriersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentGetCarriersCompleted(this, new salesOrderShipmentGetCarriersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace WebService {
         /// When the field checked here is null, the invoice list is discarded.
         /// </summary>
         private void OnsalesOrderInvoiceListOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.salesOrderInvoiceListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new salesOrderInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceListCompleted(this, new salesOrderInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -556,9 +556,9 @@ namespace WebService {
         /// When the field checked here is null, the invoice is discarded.
         /// </summary>
         private void OnsalesOrderInvoiceInfoOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.salesOrderInvoiceInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new salesOrderInvoiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceInfoCompleted(this, new salesOrderInvoiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -625,9 +625,9 @@ namespace WebService {
         /// When the field checked here is null, the new invoice id is discarded.
         /// </summary>
         private void OnsalesOrderInvoiceCreateOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.salesOrderInvoiceCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new salesOrderInvoiceCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceCreateCompleted(this, new salesOrderInvoiceCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -65,14 +65,14 @@ namespace WebService {
         /// thread.
         /// </summary>
         private void OnsalesOrderInvoiceAddCommentOperationCompleted(object arg) {
-            // When di is null, the completion is dropped with no trace, including any Error it
+            // When salesOrderInvoiceAddCommentCompleted is null, the completion is dropped with no trace, including any Error it
             // carries. A handler has to be attached before the call starts for a failure to be
             // seen at all.
-            if ((this.di != null)) {
+            if ((this.salesOrderInvoiceAddCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded unchanged. A handler should check
                 // Error and Cancelled before it trusts the result.
-                this.di(this, new salesOrderInvoiceAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceAddCommentCompleted(this, new salesOrderInvoiceAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,10 +126,10 @@ namespace WebService {
         }
         
         private void OnsalesOrderInvoiceCaptureOperationCompleted(object arg) {
-            // When dj is null, the capture's outcome, including any Error, is discarded.
-            if ((this.dj != null)) {
+            // When salesOrderInvoiceCaptureCompleted is null, the capture's outcome, including any Error, is discarded.
+            if ((this.salesOrderInvoiceCaptureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new salesOrderInvoiceCaptureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceCaptureCompleted(this, new salesOrderInvoiceCaptureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,10 +175,10 @@ namespace WebService {
         }
         
         private void OnsalesOrderInvoiceVoidOperationCompleted(object arg) {
-            // When dk is null, the void's outcome, including any Error, is discarded.
-            if ((this.dk != null)) {
+            // When salesOrderInvoiceVoidCompleted is null, the void's outcome, including any Error, is discarded.
+            if ((this.salesOrderInvoiceVoidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new salesOrderInvoiceVoidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceVoidCompleted(this, new salesOrderInvoiceVoidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,10 +224,10 @@ namespace WebService {
         }
         
         private void OnsalesOrderInvoiceCancelOperationCompleted(object arg) {
-            // When dl is null, the cancel's outcome, including any Error, is discarded.
-            if ((this.dl != null)) {
+            // When salesOrderInvoiceCancelCompleted is null, the cancel's outcome, including any Error, is discarded.
+            if ((this.salesOrderInvoiceCancelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new salesOrderInvoiceCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceCancelCompleted(this, new salesOrderInvoiceCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,10 +270,10 @@ namespace WebService {
         }
         
         private void OnsalesOrderCreditmemoListOperationCompleted(object arg) {
-            // When dm is null, the listed entities and any Error are discarded.
-            if ((this.dm != null)) {
+            // When salesOrderCreditmemoListCompleted is null, the listed entities and any Error are discarded.
+            if ((this.salesOrderCreditmemoListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new salesOrderCreditmemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoListCompleted(this, new salesOrderCreditmemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace WebService {
         }
         
         private void OnsalesOrderCreditmemoInfoOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.salesOrderCreditmemoInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new salesOrderCreditmemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoInfoCompleted(this, new salesOrderCreditmemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,11 +378,11 @@ namespace WebService {
         }
         
         private void OnsalesOrderCreditmemoCreateOperationCompleted(object arg) {
-            // When dp is null, the create result and any Error are discarded, so a successful
+            // When salesOrderCreditmemoCreateCompleted is null, the create result and any Error are discarded, so a successful
             // create can go unnoticed.
-            if ((this.dp != null)) {
+            if ((this.salesOrderCreditmemoCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new salesOrderCreditmemoCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoCreateCompleted(this, new salesOrderCreditmemoCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace WebService {
         }
         
         private void OnsalesOrderCreditmemoAddCommentOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.salesOrderCreditmemoAddCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new salesOrderCreditmemoAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoAddCommentCompleted(this, new salesOrderCreditmemoAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,10 +473,10 @@ namespace WebService {
         }
         
         private void OnsalesOrderCreditmemoCancelOperationCompleted(object arg) {
-            // When dr is null, the cancel's outcome, including any Error, is discarded.
-            if ((this.dr != null)) {
+            // When salesOrderCreditmemoCancelCompleted is null, the cancel's outcome, including any Error, is discarded.
+            if ((this.salesOrderCreditmemoCancelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new salesOrderCreditmemoCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoCancelCompleted(this, new salesOrderCreditmemoCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,10 +519,10 @@ namespace WebService {
         }
         
         private void OncatalogInventoryStockItemListOperationCompleted(object arg) {
-            // When ds is null, the stock list and any Error are discarded.
-            if ((this.ds != null)) {
+            // When catalogInventoryStockItemListCompleted is null, the stock list and any Error are discarded.
+            if ((this.catalogInventoryStockItemListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new catalogInventoryStockItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogInventoryStockItemListCompleted(this, new catalogInventoryStockItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

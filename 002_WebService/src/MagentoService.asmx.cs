@@ -31,15 +31,15 @@ namespace WebService {
 		/// synchronization context that was current when the call started.
 		/// </summary>
 		private void OncatalogProductLinkAssignOperationCompleted(object arg) {
-			// When cb is null, the completed result, any error and the cancelled flag are all
+			// When catalogProductLinkAssignCompleted is null, the completed result, any error and the cancelled flag are all
 			// dropped without notice.
-			if ((this.cb != null)) {
+			if ((this.catalogProductLinkAssignCompleted != null)) {
 				// The framework always passes InvokeCompletedEventArgs here, so this cast cannot
 				// fail for callbacks that InvokeAsync schedules.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// A fault or transport error is not thrown here. It travels in Error, so a handler
 				// must check Error before it reads the result.
-				this.cb(this, new catalogProductLinkAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductLinkAssignCompleted(this, new catalogProductLinkAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -108,12 +108,12 @@ namespace WebService {
         }
 		
 		private void OncatalogProductLinkUpdateOperationCompleted(object arg) {
-			// When cc is null, the outcome of the update is dropped, including any error.
-			if ((this.cc != null)) {
+			// When catalogProductLinkUpdateCompleted is null, the outcome of the update is dropped, including any error.
+			if ((this.catalogProductLinkUpdateCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The bool result is read lazily from Results inside the event args, so a failed
 				// call only throws when the handler reads it.
-				this.cc(this, new catalogProductLinkUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductLinkUpdateCompleted(this, new catalogProductLinkUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -173,10 +173,10 @@ namespace WebService {
         }
 		
 		private void OncatalogProductLinkRemoveOperationCompleted(object arg) {
-			// When cd is null, the remove result is dropped.
-			if ((this.cd != null)) {
+			// When catalogProductLinkRemoveCompleted is null, the remove result is dropped.
+			if ((this.catalogProductLinkRemoveCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cd(this, new catalogProductLinkRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductLinkRemoveCompleted(this, new catalogProductLinkRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -223,10 +223,10 @@ namespace WebService {
         }
 		
 		private void OncatalogProductLinkTypesOperationCompleted(object arg) {
-			// When ce is null, the list of types is dropped.
-			if ((this.ce != null)) {
+			// When catalogProductLinkTypesCompleted is null, the list of types is dropped.
+			if ((this.catalogProductLinkTypesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ce(this, new catalogProductLinkTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductLinkTypesCompleted(this, new catalogProductLinkTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -274,10 +274,10 @@ namespace WebService {
         }
 		
 		private void OncatalogProductLinkAttributesOperationCompleted(object arg) {
-			// When cf is null, the attribute list is dropped.
-			if ((this.cf != null)) {
+			// When catalogProductLinkAttributesCompleted is null, the attribute list is dropped.
+			if ((this.catalogProductLinkAttributesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cf(this, new catalogProductLinkAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductLinkAttributesCompleted(this, new catalogProductLinkAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -335,10 +335,10 @@ namespace WebService {
         }
 
         private void OncatalogProductCustomOptionAddOperationCompleted(object arg) {
-            // When cg is null, the add result and any error are dropped.
-            if ((this.cg != null)) {
+            // When catalogProductCustomOptionAddCompleted is null, the add result and any error are dropped.
+            if ((this.catalogProductCustomOptionAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new catalogProductCustomOptionAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionAddCompleted(this, new catalogProductCustomOptionAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -393,10 +393,10 @@ namespace WebService {
         }
 		
 		private void OncatalogProductCustomOptionUpdateOperationCompleted(object arg) {
-			// When ch is null, the update outcome is dropped.
-			if ((this.ch != null)) {
+			// When catalogProductCustomOptionUpdateCompleted is null, the update outcome is dropped.
+			if ((this.catalogProductCustomOptionUpdateCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ch(this, new catalogProductCustomOptionUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductCustomOptionUpdateCompleted(this, new catalogProductCustomOptionUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -439,10 +439,10 @@ namespace WebService {
         }
 		
 		private void OncatalogProductCustomOptionTypesOperationCompleted(object arg) {
-			// When ci is null, the option types are dropped.
-			if ((this.ci != null)) {
+			// When catalogProductCustomOptionTypesCompleted is null, the option types are dropped.
+			if ((this.catalogProductCustomOptionTypesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ci(this, new catalogProductCustomOptionTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductCustomOptionTypesCompleted(this, new catalogProductCustomOptionTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -493,10 +493,10 @@ namespace WebService {
         }
 
         private void OncatalogProductCustomOptionInfoOperationCompleted(object arg) {
-            // When cj is null, the option info is dropped.
-            if ((this.cj != null)) {
+            // When catalogProductCustomOptionInfoCompleted is null, the option info is dropped.
+            if ((this.catalogProductCustomOptionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new catalogProductCustomOptionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionInfoCompleted(this, new catalogProductCustomOptionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -546,10 +546,10 @@ namespace WebService {
         }
 		
 		private void OncatalogProductCustomOptionListOperationCompleted(object arg) {
-			// When ck is null, the option list is dropped.
-			if ((this.ck != null)) {
+			// When catalogProductCustomOptionListCompleted is null, the option list is dropped.
+			if ((this.catalogProductCustomOptionListCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ck(this, new catalogProductCustomOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductCustomOptionListCompleted(this, new catalogProductCustomOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -597,10 +597,10 @@ namespace WebService {
         }
 		
 		private void OncatalogProductCustomOptionRemoveOperationCompleted(object arg) {
-			// When cl is null, the remove outcome is dropped.
-			if ((this.cl != null)) {
+			// When catalogProductCustomOptionRemoveCompleted is null, the remove outcome is dropped.
+			if ((this.catalogProductCustomOptionRemoveCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cl(this, new catalogProductCustomOptionRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductCustomOptionRemoveCompleted(this, new catalogProductCustomOptionRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

@@ -61,6 +61,115 @@ namespace WebService {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(orderItemIdQty))]
     [System.Web.Services.WebServiceBindingAttribute(Name="Binding", Namespace="urn:Magento")]
     public partial class MagentoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private System.Threading.SendOrPostCallback catalogCategoryCurrentStoreOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryTreeOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryLevelOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryMoveOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryDeleteOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryAssignedProductsOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryAssignProductOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryUpdateProductOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryRemoveProductOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryAttributeCurrentStoreOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryAttributeListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogCategoryAttributeOptionsOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCurrentStoreOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductMultiUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductSetSpecialPriceOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductGetSpecialPriceOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductDeleteOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeCurrentStoreOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductListOfAdditionalAttributesOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeOptionsOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeSetCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeSetRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeSetListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeSetAttributeAddOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeSetAttributeRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeTierPriceInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeTierPriceUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeMediaCurrentStoreOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeMediaListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeMediaInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeMediaTypesOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeMediaCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeMediaUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductAttributeMediaRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductLinkListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductLinkAssignOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductLinkUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductLinkRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductLinkTypesOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductLinkAttributesOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionAddOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionTypesOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionValueInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionValueListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionValueAddOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionValueUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductCustomOptionValueRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderListOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderAddCommentOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderHoldOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderUnholdOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderCancelOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentListOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentAddCommentOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentAddTrackOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentSendInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentRemoveTrackOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderShipmentGetCarriersOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInvoiceListOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInvoiceInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInvoiceCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInvoiceAddCommentOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInvoiceCaptureOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInvoiceVoidOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderInvoiceCancelOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderCreditmemoListOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderCreditmemoInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderCreditmemoCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderCreditmemoAddCommentOperationCompleted;
+        private System.Threading.SendOrPostCallback salesOrderCreditmemoCancelOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogInventoryStockItemListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogInventoryStockItemUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogInventoryStockItemMultiUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartCreateOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartOrderOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartTotalsOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartLicenseOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartProductAddOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartProductUpdateOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartProductRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartProductListOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartProductMoveToCustomerQuoteOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartCustomerSetOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartCustomerAddressesOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartShippingMethodOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartShippingListOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartPaymentMethodOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartPaymentListOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartCouponAddOperationCompleted;
+        private System.Threading.SendOrPostCallback shoppingCartCouponRemoveOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductTagListOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductTagInfoOperationCompleted;
+        private System.Threading.SendOrPostCallback catalogProductTagAddOperationCompleted;
 
         /// <remarks/>
         public event magentoInfoCompletedEventHandler magentoInfoCompleted;
@@ -244,5 +353,44 @@ namespace WebService {
 
         /// <remarks/>
         public event catalogProductAttributeMediaCurrentStoreCompletedEventHandler catalogProductAttributeMediaCurrentStoreCompleted;
+
+        /// <remarks/>
+        public event shoppingCartProductListCompletedEventHandler shoppingCartProductListCompleted;
+
+        /// <remarks/>
+        public event shoppingCartProductMoveToCustomerQuoteCompletedEventHandler shoppingCartProductMoveToCustomerQuoteCompleted;
+
+        /// <remarks/>
+        public event shoppingCartCustomerSetCompletedEventHandler shoppingCartCustomerSetCompleted;
+
+        /// <remarks/>
+        public event shoppingCartCustomerAddressesCompletedEventHandler shoppingCartCustomerAddressesCompleted;
+
+        /// <remarks/>
+        public event shoppingCartShippingMethodCompletedEventHandler shoppingCartShippingMethodCompleted;
+
+        /// <remarks/>
+        public event shoppingCartShippingListCompletedEventHandler shoppingCartShippingListCompleted;
+
+        /// <remarks/>
+        public event shoppingCartPaymentMethodCompletedEventHandler shoppingCartPaymentMethodCompleted;
+
+        /// <remarks/>
+        public event shoppingCartPaymentListCompletedEventHandler shoppingCartPaymentListCompleted;
+
+        /// <remarks/>
+        public event shoppingCartCouponAddCompletedEventHandler shoppingCartCouponAddCompleted;
+
+        /// <remarks/>
+        public event shoppingCartCouponRemoveCompletedEventHandler shoppingCartCouponRemoveCompleted;
+
+        /// <remarks/>
+        public event catalogProductTagListCompletedEventHandler catalogProductTagListCompleted;
+
+        /// <remarks/>
+        public event catalogProductTagInfoCompletedEventHandler catalogProductTagInfoCompleted;
+
+        /// <remarks/>
+        public event catalogProductTagAddCompletedEventHandler catalogProductTagAddCompleted;
     }
 }
