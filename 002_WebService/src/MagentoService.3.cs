@@ -7,6 +7,16 @@ namespace WebService {
     
     public partial class MagentoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Action", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [return: System.Xml.Serialization.SoapElementAttribute("storeView")]
+        public int catalogCategoryCurrentStore(string sessionId, string storeView) {
+            object[] results = this.Invoke("catalogCategoryCurrentStore", new object[] {
+                        sessionId,
+                        storeView});
+            return ((int)(results[0]));
+        }
+
         /// <summary>
         /// This overload passes null as userState.
         /// </summary>

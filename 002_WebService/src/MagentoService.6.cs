@@ -7,6 +7,17 @@ namespace WebService {
     
     public partial class MagentoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Action", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public catalogProductTierPriceEntity[] catalogProductAttributeTierPriceInfo(string sessionId, string product, string identifierType) {
+            object[] results = this.Invoke("catalogProductAttributeTierPriceInfo", new object[] {
+                        sessionId,
+                        product,
+                        identifierType});
+            return ((catalogProductTierPriceEntity[])(results[0]));
+        }
+
         /// <summary>
         /// Event-based form. The outcome is posted through the synchronization context current when
         /// this method runs, so with a UI context the completion handler runs on that thread.
