@@ -427,6 +427,13 @@ namespace StandIns {
             product.Updated = Now();
         }
 
+        private static catalogProductEntity ProductEntity(Product product, int store) {
+            catalogProductEntity entity = Fill(new catalogProductEntity(), ProductValues(product, store));
+            entity.category_ids = CategoryIds(product);
+            entity.website_ids = product.Websites;
+            return entity;
+        }
+
         [WebMethod]
         [return: SoapElement("storeView")]
         public int catalogProductCurrentStore(string sessionId, string storeView) {
@@ -438,12 +445,7 @@ namespace StandIns {
         public catalogProductEntity[] catalogProductList(string sessionId, filters filters, string storeView) {
             return Run(sessionId, () => {
                 int store = Store(storeView, "product");
-                return Filter(Products.Values, filters, p => ProductValues(p, store)).Select(p => {
-                    catalogProductEntity entity = Fill(new catalogProductEntity(), ProductValues(p, store));
-                    entity.category_ids = CategoryIds(p);
-                    entity.website_ids = p.Websites;
-                    return entity;
-                }).ToArray();
+                return Filter(Products.Values, filters, p => ProductValues(p, store)).Select(p => ProductEntity(p, store)).ToArray();
             });
         }
 
