@@ -84,7 +84,10 @@ namespace StandIns {
         public static void Main(string[] args) {
             int port = int.Parse(args[0]);
             using (Start(port)) {
-                Console.WriteLine("Stand-ins on http://127.0.0.1:" + port + "/OrderService.asmx and /MagentoService.asmx; Enter or end of input stops them.");
+                Console.WriteLine("Stand-ins on http://127.0.0.1:" + port + "/OrderService.asmx and /MagentoService.asmx; Enter (or, with no terminal, a kill) stops them.");
+                if (Console.IsInputRedirected) {
+                    Thread.Sleep(Timeout.Infinite);
+                }
                 Console.ReadLine();
             }
         }
