@@ -12,6 +12,7 @@ namespace StandIns {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using WebService;
+    using static StandIns.Fields;
 
     [WebService(Namespace = Ns)]
     [WebServiceBinding(Name = Binding, Namespace = Ns)]
@@ -83,7 +84,7 @@ namespace StandIns {
                 var answer = new modifyOrderResponse { referenceNumber = request.orderNo, timestamp = Now() };
                 orderItem order = Find(arg0, request.orderNo, out answer.ack, out answer.errors);
                 if (order != null) {
-                    CopyFields(request, order);
+                    Fill(order, Values(request));
                     order.modifyDate = answer.timestamp;
                     answer.trackingNumber = order.trackingNumber;
                 }
@@ -140,7 +141,7 @@ namespace StandIns {
                 return;
             }
             var order = new orderItem();
-            CopyFields(request, order);
+            Fill(order, Values(request));
             order.trackingNumber = trackingNumber = "SI" + (++lastTrackingNumber).ToString("D8", CultureInfo.InvariantCulture);
             order.createDate = order.modifyDate = timestamp;
             order.status = preAlert ? "PreAlerted" : "Created";
@@ -173,17 +174,6 @@ namespace StandIns {
         private static void Fail(string code, string message, out string ack, out error[] errors) {
             ack = "Failure";
             errors = new[] { new error { code = code, enMessage = message } };
-        }
-
-        // Copies each string field that the request sets into the stored order's field of the same name.
-        private static void CopyFields(object request, orderItem order) {
-            foreach (var field in request.GetType().GetFields()) {
-                var target = typeof(orderItem).GetField(field.Name);
-                object value = field.GetValue(request);
-                if (target != null && field.FieldType == typeof(string) && value != null) {
-                    target.SetValue(order, value);
-                }
-            }
         }
 
         private static string Now() {

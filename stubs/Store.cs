@@ -6,10 +6,10 @@ namespace StandIns {
     using System.Collections.Generic;
     using System.Globalization;
     using System.Linq;
-    using System.Reflection;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using WebService;
+    using static StandIns.Fields;
 
     [WebService(Namespace = "urn:Magento")]
     [WebServiceBinding(Name = "Binding", Namespace = "urn:Magento")]
@@ -33,6 +33,10 @@ namespace StandIns {
             return new SoapException(message, SoapException.ClientFaultCode);
         }
 
+        private static T Throw<T>(string message) {
+            throw Fault(message);
+        }
+
         private static int NextId() {
             return ++lastId;
         }
@@ -43,11 +47,6 @@ namespace StandIns {
 
         private static string Text(decimal value) {
             return value.ToString("0.####", CultureInfo.InvariantCulture);
-        }
-
-        private static decimal Number(string text) {
-            decimal value;
-            return decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0;
         }
 
         // The store view that a call names (by code or id), else the one that the resource's
@@ -66,43 +65,6 @@ namespace StandIns {
 
         private static int SetCurrentStore(string sessionId, string storeView, string resource) {
             return Run(sessionId, () => CurrentStores[resource] = Store(storeView, resource));
-        }
-
-        // The fields of a data entity that are set, as invariant text by field name.
-        private static Dictionary<string, string> Values(object entity) {
-            var values = new Dictionary<string, string>();
-            if (entity == null) {
-                return values;
-            }
-            foreach (FieldInfo field in entity.GetType().GetFields()) {
-                object value = field.GetValue(entity);
-                FieldInfo specified = entity.GetType().GetField(field.Name + "Specified");
-                if (value is string || (value != null && value.GetType().IsPrimitive && !(value is bool) && (specified == null || (bool)specified.GetValue(entity)))) {
-                    values[field.Name] = Convert.ToString(value, CultureInfo.InvariantCulture);
-                }
-            }
-            return values;
-        }
-
-        // Sets each text and number field of the entity that the values name.
-        private static T Fill<T>(T entity, IDictionary<string, string> values) {
-            foreach (FieldInfo field in typeof(T).GetFields()) {
-                string value;
-                if (field.FieldType == typeof(bool) || !values.TryGetValue(field.Name, out value)) {
-                    continue;
-                }
-                if (field.FieldType == typeof(string)) {
-                    field.SetValue(entity, value);
-                }
-                else if (field.FieldType.IsPrimitive && value != null) {
-                    field.SetValue(entity, Convert.ChangeType(Number(value), field.FieldType, CultureInfo.InvariantCulture));
-                    FieldInfo specified = typeof(T).GetField(field.Name + "Specified");
-                    if (specified != null) {
-                        specified.SetValue(entity, true);
-                    }
-                }
-            }
-            return entity;
         }
 
         private static Dictionary<string, string> Merge(IDictionary<string, string> values, IDictionary<string, string> changes) {

@@ -8,6 +8,7 @@ namespace StandIns {
     using System.Web.Services;
     using System.Xml.Serialization;
     using WebService;
+    using static StandIns.Fields;
 
     public partial class StoreStandIn {
         private const decimal FlatRatePerItem = 5, FreeShippingFrom = 100;

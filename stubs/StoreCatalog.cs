@@ -8,6 +8,7 @@ namespace StandIns {
     using System.Web.Services;
     using System.Xml.Serialization;
     using WebService;
+    using static StandIns.Fields;
 
     public partial class StoreStandIn {
         private const int RootCategory = 1;
@@ -170,7 +171,7 @@ namespace StandIns {
         public catalogCategoryTree catalogCategoryTree(string sessionId, string parentId, string storeView) {
             return Run(sessionId, () => {
                 int store = Store(storeView, "category");
-                Category parent = FindCategory(string.IsNullOrEmpty(parentId) ? Categories.Values.First(c => c.ParentId == 0).Id : int.Parse(parentId, CultureInfo.InvariantCulture));
+                Category parent = FindCategory(string.IsNullOrEmpty(parentId) ? RootCategory : int.Parse(parentId, CultureInfo.InvariantCulture));
                 catalogCategoryTree tree = Node<catalogCategoryTree>(parent, store);
                 tree.children = Children(parent.Id).Select(c => TreeNode(c, store)).ToArray();
                 return tree;
@@ -328,10 +329,6 @@ namespace StandIns {
         [return: SoapElement("result")]
         public bool catalogCategoryRemoveProduct(string sessionId, int categoryId, string product, string identifierType) {
             return Run(sessionId, () => FindCategory(categoryId).Products.Remove(FindProduct(product, identifierType).Id) || Throw<bool>("Product is not assigned to the category."));
-        }
-
-        private static T Throw<T>(string message) {
-            throw Fault(message);
         }
 
         private static catalogAttributeEntity AttributeEntity(StoreAttribute a) {

@@ -9,6 +9,7 @@ namespace StandIns {
     using System.Web.Services;
     using System.Xml.Serialization;
     using WebService;
+    using static StandIns.Fields;
 
     public partial class StoreStandIn {
         private const string InvoiceOpen = "1", InvoicePaid = "2", Canceled = "3", MemoRefunded = "2";

@@ -8,6 +8,7 @@ namespace StandIns {
     using System.Web.Services;
     using System.Xml.Serialization;
     using WebService;
+    using static StandIns.Fields;
 
     public partial class StoreStandIn {
         private static readonly Dictionary<string, string> ImageMimeTypes = new Dictionary<string, string> { { "image/jpeg", ".jpg" }, { "image/png", ".png" }, { "image/gif", ".gif" } };
