@@ -68,7 +68,7 @@ namespace StandIns {
         }
 
         private static decimal ShippingAmount(Cart cart) {
-            return cart.ShippingMethod == null ? 0 : ShippingRates(cart)[cart.ShippingMethod];
+            return cart.ShippingMethod != null && ShippingRates(cart).TryGetValue(cart.ShippingMethod, out decimal amount) ? amount : 0;
         }
 
         private static void CheckStock(Product product, decimal qty) {

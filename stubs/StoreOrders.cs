@@ -100,8 +100,8 @@ namespace StandIns {
             return order.Subtotal - order.Discount + order.Shipping;
         }
 
-        private static decimal Sum(Order order, string kind, string state) {
-            return Documents.Where(d => d.Order == order && d.Kind == kind && d.State == state).Sum(DocumentTotal);
+        private static decimal Sum(Order order, string kind, params string[] states) {
+            return Documents.Where(d => d.Order == order && d.Kind == kind && states.Contains(d.State)).Sum(DocumentTotal);
         }
 
         private static string State(Order order) {
@@ -148,7 +148,7 @@ namespace StandIns {
                 { "customer_email", order.Customer.email }, { "customer_firstname", order.Customer.firstname }, { "customer_lastname", order.Customer.lastname },
                 { "customer_is_guest", order.Customer.customer_idSpecified ? "0" : "1" }, { "subtotal", Text(order.Subtotal) }, { "discount_amount", Text(-order.Discount) },
                 { "shipping_amount", Text(order.Shipping) }, { "grand_total", Text(Total(order)) }, { "total_qty_ordered", Text(ordered) },
-                { "total_invoiced", Text(order.Items.Sum(i => Invoiced(order, i) * i.Price)) }, { "total_canceled", Text(order.Items.Sum(i => CanceledQty(order, i) * i.Price)) },
+                { "total_invoiced", Text(Sum(order, "invoice", InvoiceOpen, InvoicePaid)) }, { "total_canceled", Text(order.IsCanceled ? Total(order) - Sum(order, "invoice", InvoiceOpen, InvoicePaid) : 0) },
                 { "total_paid", Text(Sum(order, "invoice", InvoicePaid)) }, { "total_refunded", Text(Sum(order, "creditmemo", MemoRefunded)) } });
             if (order.Customer.customer_idSpecified) {
                 values["customer_id"] = order.Customer.customer_id.ToString(CultureInfo.InvariantCulture);

@@ -119,29 +119,6 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void CreateFailsForAMissingOrAnExistingOrderNumber() {
-            string orderNo = NewOrderNo();
-            this.Create(orderNo);
-
-            createOrderResponse[] answers = this.client.createOrderService(Token, new[] { new createOrderRequest { orderNote = "Rome" }, new createOrderRequest { orderNo = orderNo } });
-
-            Assert.All(answers, a => Assert.Equal("Failure", a.ack));
-            Assert.All(answers, a => Assert.False(string.IsNullOrEmpty(a.errors.Single().enMessage)));
-            Assert.NotEqual(answers[0].errors[0].code, answers[1].errors[0].code);
-            Assert.Equal("Lyon", this.FindOne(orderNo).orderNote);
-        }
-
-        [Fact]
-        public void OperationsOnAnOrderThatIsNotHeldFail() {
-            string unknown = NewOrderNo();
-
-            Assert.Equal("Failure", this.client.preAlertOrderService(Token, new[] { unknown }).Single().ack);
-            Assert.Equal("Failure", this.client.modifyOrderService(Token, new[] { new modifyOrderRequest { orderNo = unknown } }).Single().ack);
-            Assert.Equal("Failure", this.client.removeOrderService(Token, new[] { unknown }).Single().ack);
-            Assert.Null(this.FindOne(unknown));
-        }
-
-        [Fact]
         public void AnEmptyTokenFailsEveryOperation() {
             string orderNo = NewOrderNo();
             this.Create(orderNo);

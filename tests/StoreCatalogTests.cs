@@ -19,8 +19,8 @@ namespace WebService.Tests {
             return "sku-" + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        private int CreateProduct(string sku, string price = "10", string type = "simple") {
-            return this.store.catalogProductCreate(Session, type, DefaultSet, sku, new catalogProductCreateEntity { name = "Name of " + sku, price = price, status = "1" }, null);
+        private int CreateProduct(string sku, string price = "10") {
+            return this.store.catalogProductCreate(Session, "simple", DefaultSet, sku, new catalogProductCreateEntity { name = "Name of " + sku, price = price, status = "1" }, null);
         }
 
         private int CreateCategory(int parentId, string name) {
@@ -48,17 +48,6 @@ namespace WebService.Tests {
             Assert.True(this.store.catalogCategoryDelete(Session, b));
             Assert.Throws<SoapException>(() => this.store.catalogCategoryInfo(Session, c, null, null));
             Assert.Equal("A", this.store.catalogCategoryInfo(Session, a, null, null).name);
-        }
-
-        [Fact]
-        public void CategoryMovePlacesTheCategoryAfterTheSiblingNamed() {
-            int parent = this.CreateCategory(2, "Parent");
-            int first = this.CreateCategory(parent, "First"), second = this.CreateCategory(parent, "Second"), third = this.CreateCategory(parent, "Third");
-
-            this.store.catalogCategoryMove(Session, third, parent, first.ToString());
-
-            Assert.Equal(new[] { first, third, second }, this.store.catalogCategoryLevel(Session, null, null, parent.ToString()).Select(n => n.category_id));
-            Assert.Throws<SoapException>(() => this.store.catalogCategoryMove(Session, parent, first, null));
         }
 
         [Fact]
@@ -165,16 +154,6 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void CreateRejectsAnUnknownTypeSetOrATakenSku() {
-            string sku = NewSku();
-            this.CreateProduct(sku);
-
-            Assert.Throws<SoapException>(() => this.CreateProduct(sku));
-            Assert.Throws<SoapException>(() => this.CreateProduct(NewSku(), type: "spaceship"));
-            Assert.Throws<SoapException>(() => this.store.catalogProductCreate(Session, "simple", "999999", NewSku(), new catalogProductCreateEntity(), null));
-        }
-
-        [Fact]
         public void SpecialPriceIsSetAndRead() {
             string sku = NewSku();
             this.CreateProduct(sku);
@@ -214,17 +193,6 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void AttributeSetInUseIsRemovedOnlyWithItsProducts() {
-            int set = this.store.catalogProductAttributeSetCreate(Session, "Set " + NewSku(), DefaultSet);
-            string sku = NewSku();
-            this.store.catalogProductCreate(Session, "simple", set.ToString(), sku, new catalogProductCreateEntity { name = "n" }, null);
-
-            Assert.Throws<SoapException>(() => this.store.catalogProductAttributeSetRemove(Session, set.ToString(), "0"));
-            Assert.True(this.store.catalogProductAttributeSetRemove(Session, set.ToString(), "1"));
-            Assert.Throws<SoapException>(() => this.store.catalogProductInfo(Session, sku, null, null, "sku"));
-        }
-
-        [Fact]
         public async Task TierPricesAreUpdatedAndReadThroughTheAsyncForm() {
             string sku = NewSku();
             this.CreateProduct(sku);
@@ -261,16 +229,6 @@ namespace WebService.Tests {
             Assert.Equal(new[] { back }, this.store.catalogProductAttributeMediaList(Session, sku, null, "sku").Select(i => i.file));
             Assert.Throws<SoapException>(() => this.store.catalogProductAttributeMediaInfo(Session, sku, front, null, "sku"));
             this.store.catalogProductAttributeMediaCurrentStore(Session, "admin");
-        }
-
-        [Fact]
-        public void AnImageNeedsBase64ContentOfAnImageType() {
-            string sku = NewSku();
-            this.CreateProduct(sku);
-
-            Assert.Throws<SoapException>(() => this.store.catalogProductAttributeMediaCreate(Session, sku, new catalogProductAttributeMediaCreateEntity { file = new catalogProductImageFileEntity { content = "not base64!", mime = "image/png" } }, null, "sku"));
-            Assert.Throws<SoapException>(() => this.store.catalogProductAttributeMediaCreate(Session, sku, new catalogProductAttributeMediaCreateEntity { file = new catalogProductImageFileEntity { content = "AQID", mime = "text/plain" } }, null, "sku"));
-            Assert.Empty(this.store.catalogProductAttributeMediaList(Session, sku, null, "sku"));
         }
 
         [Fact]

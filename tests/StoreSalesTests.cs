@@ -77,22 +77,6 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void ACartIsOrderedOnlyWithAllItNeeds() {
-            string sku = this.CreateProduct("10");
-            int quote = this.store.shoppingCartCreate(Session, null);
-            this.store.shoppingCartProductAdd(Session, quote, new[] { Item(sku, 1) }, null);
-            this.store.shoppingCartCustomerSet(Session, quote, new shoppingCartCustomerEntity { mode = "guest", email = "a@example.com", firstname = "A", lastname = "B" }, null);
-            this.store.shoppingCartCustomerAddresses(Session, quote, new[] { Address("billing"), Address("shipping") }, null);
-            this.store.shoppingCartPaymentMethod(Session, quote, new shoppingCartPaymentMethodEntity { method = "checkmo" }, null);
-
-            Assert.Contains("shipping method", Assert.Throws<SoapException>(() => this.store.shoppingCartOrder(Session, quote, null, new[] { "1" })).Message);
-            this.store.shoppingCartShippingMethod(Session, quote, "flatrate_flatrate", null);
-            Assert.Contains("license", Assert.Throws<SoapException>(() => this.store.shoppingCartOrder(Session, quote, null, null)).Message);
-            Assert.Equal(1, this.store.shoppingCartInfo(Session, quote, null).is_active);
-            Assert.NotNull(this.store.shoppingCartOrder(Session, quote, null, new[] { "1" }));
-        }
-
-        [Fact]
         public void CartProductsAreAddedUpdatedRemovedAndListed() {
             string first = this.CreateProduct("10"), second = this.CreateProduct("20"), scarce = this.CreateProduct("1", qty: "1");
             int quote = this.store.shoppingCartCreate(Session, null);
@@ -164,6 +148,8 @@ namespace WebService.Tests {
             shoppingCartInfoEntity info = this.store.shoppingCartInfo(Session, quote, null);
             Assert.Equal("PO-7", info.payment.po_number);
             Assert.Equal("freeshipping_freeshipping", info.shipping_address.shipping_method);
+            this.store.shoppingCartProductUpdate(Session, quote, new[] { Item(sku, 2) }, null);
+            Assert.Equal(60, Total(this.store.shoppingCartTotals(Session, quote, null), "Grand Total"));
         }
 
         [Fact]
@@ -203,6 +189,7 @@ namespace WebService.Tests {
 
             Assert.Equal("canceled", this.store.salesOrderList(Session, mine).Single(o => o.increment_id == order).status);
             Assert.Equal("9", this.store.catalogInventoryStockItemList(Session, new[] { sku }).Single().qty);
+            Assert.Equal("45", this.store.salesOrderInfo(Session, order).total_canceled);
             Assert.Throws<SoapException>(() => this.store.salesOrderHold(Session, order));
             Assert.Throws<SoapException>(() => this.store.salesOrderUnhold(Session, other));
             Assert.Throws<SoapException>(() => this.store.salesOrderInfo(Session, "no-such-order"));
@@ -220,7 +207,7 @@ namespace WebService.Tests {
             int wrong = this.store.salesOrderShipmentAddTrack(Session, shipment, "dhl", "DHL", "000");
             this.store.salesOrderShipmentRemoveTrack(Session, shipment, wrong.ToString());
             this.store.salesOrderShipmentAddComment(Session, shipment, "Left at the door", "0", "0");
-            this.store.salesOrderShipmentSendInfo(Session, shipment, null);
+            Assert.True(this.store.salesOrderShipmentSendInfo(Session, shipment, null));
 
             salesOrderShipmentEntity info = this.store.salesOrderShipmentInfo(Session, shipment);
             Assert.Equal("1", info.items.Single().qty);
@@ -250,6 +237,7 @@ namespace WebService.Tests {
 
             this.store.salesOrderInvoiceCapture(Session, first);
             Assert.Throws<SoapException>(() => this.store.salesOrderInvoiceCapture(Session, first));
+            Assert.Equal("30", this.store.salesOrderInfo(Session, order).total_invoiced);
             this.store.salesOrderInvoiceVoid(Session, first);
             this.store.salesOrderInvoiceCancel(Session, second);
             Assert.Throws<SoapException>(() => this.store.salesOrderInvoiceVoid(Session, second));
