@@ -140,7 +140,7 @@ namespace StandIns {
         }
 
         private static Dictionary<string, string> OrderValues(Order order) {
-            decimal ordered = order.Items.Sum(i => i.Qty);
+            decimal ordered = order.Items.Sum(i => i.Qty), invoiced = Sum(order, "invoice", InvoiceOpen, InvoicePaid);
             var values = Merge(Merge(AddressValues(order.Billing, "billing_"), AddressValues(order.ShippingAddress, "shipping_")), new Dictionary<string, string> {
                 { "increment_id", order.IncrementId }, { "order_id", order.Id.ToString(CultureInfo.InvariantCulture) }, { "quote_id", order.QuoteId.ToString(CultureInfo.InvariantCulture) },
                 { "store_id", order.Store.ToString(CultureInfo.InvariantCulture) }, { "created_at", order.Created }, { "updated_at", order.Updated },
@@ -148,7 +148,7 @@ namespace StandIns {
                 { "customer_email", order.Customer.email }, { "customer_firstname", order.Customer.firstname }, { "customer_lastname", order.Customer.lastname },
                 { "customer_is_guest", order.Customer.customer_idSpecified ? "0" : "1" }, { "subtotal", Text(order.Subtotal) }, { "discount_amount", Text(-order.Discount) },
                 { "shipping_amount", Text(order.Shipping) }, { "grand_total", Text(Total(order)) }, { "total_qty_ordered", Text(ordered) },
-                { "total_invoiced", Text(Sum(order, "invoice", InvoiceOpen, InvoicePaid)) }, { "total_canceled", Text(order.IsCanceled ? Total(order) - Sum(order, "invoice", InvoiceOpen, InvoicePaid) : 0) },
+                { "total_invoiced", Text(invoiced) }, { "total_canceled", Text(order.IsCanceled ? Total(order) - invoiced : 0) },
                 { "total_paid", Text(Sum(order, "invoice", InvoicePaid)) }, { "total_refunded", Text(Sum(order, "creditmemo", MemoRefunded)) } });
             if (order.Customer.customer_idSpecified) {
                 values["customer_id"] = order.Customer.customer_id.ToString(CultureInfo.InvariantCulture);
