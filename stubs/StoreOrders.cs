@@ -340,7 +340,7 @@ namespace StandIns {
         }
 
         [WebMethod]
-        [return: SoapElement("shipmentIncrementId")]
+        [return: SoapElement("result")]
         public bool salesOrderShipmentAddComment(string sessionId, string shipmentIncrementId, string comment, string email, string includeInEmail) {
             return Run(sessionId, () => {
                 AddComment(FindDocument("shipment", shipmentIncrementId), comment, email == "1");

@@ -144,7 +144,7 @@ namespace WebService {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Action", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
-        [return: System.Xml.Serialization.SoapElementAttribute("shipmentIncrementId")]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
         public bool salesOrderShipmentAddComment(string sessionId, string shipmentIncrementId, string comment, string email, string includeInEmail) {
             // Unlike salesOrderShipmentCreate, the email and include flags are passed as strings
             // here.
